@@ -1,0 +1,18 @@
+using Wisej.Web;
+
+namespace WisejTest
+{
+    static class Program
+    {
+        static void Main()
+        {
+            // Use a custom desktop class with custom settings.
+            Application.Desktop = new MyDesktop();
+
+            // Open the main window.
+            var mainWindow = new Window1();
+            // Show is non-modal; Main returns at once while the window stays open.
+            mainWindow.Show();
+        }
+    }
+}
