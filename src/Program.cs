@@ -10,9 +10,8 @@ namespace WisejTest
             Application.Desktop = new MyDesktop();
 
             // Open the main window.
-            var mainWindow = new Window1();
             // Show is non-modal; Main returns at once while the window stays open.
-            mainWindow.Show();
+            new Window1().Show();
         }
     }
 }
